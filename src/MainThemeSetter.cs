@@ -35,6 +35,7 @@ public class MainThemeSetter : MonoBehaviour
     /// </summary>
     void Start()
     {
+        SetUITheme();
     }
 
     /// <summary>
