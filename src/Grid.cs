@@ -1769,8 +1769,9 @@ public class Grid : MonoBehaviour
 			GameObject.Find("Points").GetComponent<Points>().GrowGamePoints(Points.currentCounterSelectedTile);
 
 			// Target 100 is the last level: it is not advanced, and Won runs after a 0.4s delay
-			// instead of a counter reset.
-			if (GameStatus.target != 100)
+			// instead of a counter reset. It is read before UpdateTarget moves the target on.
+			bool isLastTarget = GameStatus.target == 100;
+			if (!isLastTarget)
 			{
 				GameStatus.UpdateTarget();
 			}
@@ -1790,7 +1791,7 @@ public class Grid : MonoBehaviour
 				GameStatus.isBonusSoundRunning = false;
 			}
 
-			if (GameStatus.target != 100)
+			if (!isLastTarget)
 			{
 				Points.ResetCurrentCounterSelectedTile();
 				Points.ResetCurrentCalculator();

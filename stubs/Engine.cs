@@ -272,9 +272,7 @@ namespace UnityEngine
         {
             if (obj == null || obj.removed || !(obj is GameObject || obj is Component))
                 return;
-            if (!inFrame)
-                Remove(obj);
-            else if (!destroyAtEndOfFrame.Contains(obj))
+            if (!destroyAtEndOfFrame.Contains(obj))
                 destroyAtEndOfFrame.Add(obj);
         }
 
