@@ -3,6 +3,7 @@
 // as text on `show`. Script logs go to stderr.
 using System;
 using System.IO;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using UnityEngine;
@@ -29,12 +30,12 @@ public static class Program
             if (w.Length == 0) continue;
             switch (w[0] + (w.Length > 1 && (w[0] == "mouse" || w[0] == "touch") ? " " + w[1] : ""))
             {
-                case "wait": Engine.Run(float.Parse(w[1])); continue;
-                case "mouse down": Input.HostMouseDown(float.Parse(w[2]), float.Parse(w[3])); break;
-                case "mouse move": Input.HostMouseMove(float.Parse(w[2]), float.Parse(w[3])); break;
+                case "wait": Engine.Run(F(w[1])); continue;
+                case "mouse down": Input.HostMouseDown(F(w[2]), F(w[3])); break;
+                case "mouse move": Input.HostMouseMove(F(w[2]), F(w[3])); break;
                 case "mouse up": Input.HostMouseUp(); break;
-                case "touch begin": Input.HostTouchBegin(float.Parse(w[2]), float.Parse(w[3])); break;
-                case "touch move": Input.HostTouchMove(float.Parse(w[2]), float.Parse(w[3])); break;
+                case "touch begin": Input.HostTouchBegin(F(w[2]), F(w[3])); break;
+                case "touch move": Input.HostTouchMove(F(w[2]), F(w[3])); break;
                 case "touch end": Input.HostTouchEnd(); break;
                 case "key": Input.HostKeyDown(Enum.Parse<KeyCode>(w[1])); break;
                 case "click": Click(w); break;
@@ -46,6 +47,8 @@ public static class Program
             Engine.Step(Frame);
         }
     }
+
+    static float F(string number) => float.Parse(number, CultureInfo.InvariantCulture);
 
     /// <summary>A UI button's click: SendMessage on the named object, with an object, number or word.</summary>
     static void Click(string[] w)
