@@ -132,14 +132,8 @@ public static class Scenes
         dynamic grid = Add<TGrid>(board);
         grid.t = Label("BoardMessage");
         grid.timeChangeScene = 1f;
-        grid.bottomColliderBoard = Bottom;
-        grid.leftColliderBoard = Left;
-        grid.tileColliderRadius = TileSize;
-        grid.tile = TilePrefab();
-        grid.connectionPref = Prefab("Connection", "Connection");
-        grid.connectionPref2 = Prefab("Connection2", "Connection");
-        grid.connectionPref3 = Prefab("Connection3", "Connection");
         grid.levelManager = levelManager;
+        Board(grid);
         return (TGrid)grid;
     }
 
@@ -223,14 +217,7 @@ public static class Scenes
             panel.SetActive(false);
         }
 
-        var grid = Add<Grid>(Obj("Grid"));
-        grid.bottomColliderBoard = Bottom;
-        grid.leftColliderBoard = Left;
-        grid.tileColliderRadius = TileSize;
-        grid.tile = TilePrefab();
-        grid.connectionPref = Prefab("Connection", "Connection");
-        grid.connectionPref2 = Prefab("Connection2", "Connection");
-        grid.connectionPref3 = Prefab("Connection3", "Connection");
+        Board(Add<Grid>(Obj("Grid")));
     }
 
     static void Lose()
@@ -331,6 +318,18 @@ public static class Scenes
             handler.tileSprites[i] = new Sprite("tile_" + (i + SpritesHandler.LOWEST_VALUE));
             handler.tileSelectedSprites[i] = new Sprite("tile_" + (i + SpritesHandler.LOWEST_VALUE) + "_selected");
         }
+    }
+
+    /// <summary>A board's inspector values: its geometry, the tile prefab and the link prefabs.</summary>
+    static void Board(dynamic grid)
+    {
+        grid.bottomColliderBoard = Bottom;
+        grid.leftColliderBoard = Left;
+        grid.tileColliderRadius = TileSize;
+        grid.tile = TilePrefab();
+        grid.connectionPref = Prefab("Connection", "Connection");
+        grid.connectionPref2 = Prefab("Connection2", "Connection");
+        grid.connectionPref3 = Prefab("Connection3", "Connection");
     }
 
     /// <summary>A prefab: an inactive scene object, so that finding by name or tag skips it.</summary>
