@@ -102,8 +102,6 @@ namespace UnityEngine
             Save();
         }
 
-        public static bool HasKey(string key) => values.ContainsKey(key);
-
         public static void DeleteAll()
         {
             values.Clear();

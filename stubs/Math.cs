@@ -58,8 +58,6 @@ namespace UnityEngine
 
         public static Quaternion identity => new Quaternion();
 
-        public Vector3 eulerAngles => euler;
-
         public static Quaternion Euler(float x, float y, float z)
         {
             return new Quaternion { euler = new Vector3(x, y, z) };

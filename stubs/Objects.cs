@@ -20,14 +20,6 @@ namespace UnityEngine
             set { objectName = value; }
         }
 
-        public static T Instantiate<T>(T original) where T : Object
-        {
-            GameObject source = original is Component c ? c.gameObject : original as GameObject;
-            if (source == null)
-                throw new ArgumentException("Instantiate needs a GameObject or a Component");
-            return Instantiate(original, source.transform.position, source.transform.rotation);
-        }
-
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
             if (original is GameObject go)
@@ -84,8 +76,6 @@ namespace UnityEngine
             transform = new Transform();
             Engine.Attach(this, transform);
         }
-
-        public bool activeSelf => active;
 
         public bool activeInHierarchy
         {
