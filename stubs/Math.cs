@@ -54,7 +54,7 @@ namespace UnityEngine
 
     public struct Quaternion
     {
-        private Vector3 euler;
+        internal Vector3 euler;
 
         public static Quaternion identity => new Quaternion();
 
