@@ -46,13 +46,7 @@ public class GameTests
     public void SlidingBackOntoThePreviousTileRemovesTheLastOne()
     {
         StartGame();
-        Input.HostMouseDown(At(0).x, At(0).y);
-        Engine.Step(0.02f);
-        foreach (int i in new[] { 1, 2, 1 })
-        {
-            Input.HostMouseMove(At(i).x, At(i).y);
-            Engine.Step(0.02f);
-        }
+        Slide(new[] { 0, 1, 2, 1 }.Select(At).ToArray());
         Assert.True(Tile(1).GetIsSelected());
         Assert.False(Tile(2).GetIsSelected());
         Assert.Equal(2, Points.currentCounterSelectedTile);
@@ -64,13 +58,7 @@ public class GameTests
     public void ASelectionOnlyGrowsByAFreeNeighbour()
     {
         StartGame();
-        Input.HostMouseDown(At(5).x, At(5).y);
-        Engine.Step(0.02f);
-        foreach (int i in new[] { 7, 15, 10, 9, 5, 0 })
-        {
-            Input.HostMouseMove(At(i).x, At(i).y);
-            Engine.Step(0.02f);
-        }
+        Slide(new[] { 5, 7, 15, 10, 9, 5, 0 }.Select(At).ToArray());
         // 7 and 15 are not next to 5; 10 and 9 are free neighbours; 5 is taken and not the one to
         // step back onto; 0 is not next to 9.
         Assert.Equal(new[] { 5, 10, 9 }, Grid.selection);

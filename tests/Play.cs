@@ -56,8 +56,8 @@ static class Play
     /// <summary>Where tile i of a 4x4 board lies: 0 is bottom left.</summary>
     public static Vector2 At(int index) => new Vector2(Scenes.Left + Scenes.TileSize * (index % 4), Scenes.Bottom + Scenes.TileSize * (index / 4));
 
-    /// <summary>Slides the mouse across the tiles at these points, then lets go.</summary>
-    public static void Trace(params Vector2[] points)
+    /// <summary>Presses the mouse on the first point and slides it across the others, a frame each.</summary>
+    public static void Slide(params Vector2[] points)
     {
         Input.HostMouseDown(points[0].x, points[0].y);
         Engine.Step(0.02f);
@@ -66,6 +66,12 @@ static class Play
             Input.HostMouseMove(p.x, p.y);
             Engine.Step(0.02f);
         }
+    }
+
+    /// <summary>Slides across the tiles at these points, then lets go.</summary>
+    public static void Trace(params Vector2[] points)
+    {
+        Slide(points);
         Input.HostMouseUp();
         Engine.Step(0.02f);
     }
