@@ -36,7 +36,11 @@ public static class Scenes
         Add<PreferencesGetter>(Obj("PreferencesGetter"));
         GameObject music = Obj("Persistent Music");
         music.AddComponent<AudioSource>();
-        Add<MusicManager>(music);
+        // One entry per scene in build order: a clip for 00_Main and 01_Game; the others keep what plays.
+        var manager = Add<MusicManager>(music);
+        manager.levelMusicCangeArray = new AudioClip[11];
+        manager.levelMusicCangeArray[0] = new AudioClip("menu_music", 60f);
+        manager.levelMusicCangeArray[9] = new AudioClip("game_music", 60f);
         Add<Exit>(Obj("Exit"));
         LevelManager();
     }

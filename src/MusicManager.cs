@@ -1,7 +1,9 @@
 using UnityEngine;
 
 /// <summary>
-/// The music player that lives through every scene. Plays the first clip at start when music is on.
+/// The music player that lives through every scene. Plays the first clip at start when music is on,
+/// and each scene's own clip (levelMusicCangeArray at its build index) when that scene has loaded;
+/// a scene with no clip keeps what is playing.
 /// </summary>
 public class MusicManager : MonoBehaviour {
 
@@ -19,6 +21,13 @@ public class MusicManager : MonoBehaviour {
 	{
 		if (PreferencesGetter.isMusicOn) {
 			PlayLoadedClip (levelMusicCangeArray[0]);
+		}
+	}
+
+	void OnLevelWasLoaded(int level)
+	{
+		if (PreferencesGetter.isMusicOn && levelMusicCangeArray[level] != null) {
+			PlayLoadedClip (levelMusicCangeArray[level]);
 		}
 	}
 

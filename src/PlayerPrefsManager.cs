@@ -1,13 +1,14 @@
 using UnityEngine;
 
 /// <summary>
-/// The stored preferences: returning player, best target, longest game, the unlocked power-ups and
-/// the music and sound switches. Every key is read and written only here.
+/// The stored preferences: returning player, best target, best score, longest game, the unlocked
+/// power-ups and the music and sound switches. Every key is read and written only here.
 /// </summary>
 public class PlayerPrefsManager : MonoBehaviour {
 
 	const string RETURNING_PLAYER_KEY = "returning_player";
 	const string BEST_TARGET_KEY = "best_target";
+	const string BEST_SCORE_KEY = "best_score";
 	const string SECONDS_KEY = "seconds";
 	const string FREEZ_KEY = "freez_unlocked";
 	const string SKIP_KEY = "skip_unlocked";
@@ -35,6 +36,19 @@ public class PlayerPrefsManager : MonoBehaviour {
 	{
 		if (target > GetBestTarget ()) {
 			PlayerPrefs.SetInt (BEST_TARGET_KEY, target);
+		}
+	}
+
+	public static int GetBestScore()
+	{
+		return PlayerPrefs.GetInt (BEST_SCORE_KEY, 0);
+	}
+
+	// Only a higher score replaces the stored one.
+	public static void SetBestScore(int score)
+	{
+		if (score > GetBestScore ()) {
+			PlayerPrefs.SetInt (BEST_SCORE_KEY, score);
 		}
 	}
 

@@ -26,6 +26,7 @@ public class Points : PointsCounter<Points> {
 		pointsText.text = gamePoints.ToString ();
 		makeANumberText.text = GameStatus.FoundTargetText ();
 		PlayerPrefsManager.SetBestTarget (GameStatus.target);
+		PlayerPrefsManager.SetBestScore (gamePoints);
 
 		if (gamePoints > pointsToUnlockMultiply && !PreferencesGetter.isMultiplyUnlocked) {
 			FindObjectOfType<UnlockSpecialBonusHandler> ().UnlockMultiply ();
@@ -46,6 +47,7 @@ public class Points : PointsCounter<Points> {
 	{
 		gamePoints *= 2;
 		pointsText.text = gamePoints.ToString ();
+		PlayerPrefsManager.SetBestScore (gamePoints);
 	}
 
 	public void ResumeEveryThing()

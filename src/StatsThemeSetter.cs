@@ -40,6 +40,9 @@ public class StatsThemeSetter : MonoBehaviour
 
         SetUITheme();
 
+        topLevel_value.text = PlayerPrefsManager.GetBestTarget().ToString();
+        topScore_value.text = PlayerPrefsManager.GetBestScore().ToString();
+        longestGame_value.text = PlayerPrefsManager.GetSeconds().ToString();
     }
 
     /// <summary>

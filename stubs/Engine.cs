@@ -461,9 +461,14 @@ namespace UnityEngine
             loading = true;
             try
             {
+                List<Component> kept = new List<Component>();
                 foreach (GameObject go in objects.ToArray())
                 {
-                    if (!go.removed && !IsKept(go))
+                    if (go.removed)
+                        continue;
+                    if (IsKept(go))
+                        kept.AddRange(go.components);
+                    else
                         Remove(go);
                 }
                 loadedLevel = index;
@@ -479,6 +484,12 @@ namespace UnityEngine
                     holdAwake--;
                 }
                 ReleaseAwakes();
+                // As in Unity, the scripts kept from the last scene hear that a new one has loaded.
+                foreach (Component c in kept)
+                {
+                    if (c is MonoBehaviour mb)
+                        CallByName(mb, "OnLevelWasLoaded", index);
+                }
             }
             finally
             {

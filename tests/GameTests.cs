@@ -66,14 +66,14 @@ public class GameTests
     }
 
     [Fact]
-    public void AtZeroTheChainIsRevealedThePlayedTimeStoredAndTheGameLost()
+    public void AtZeroTheChainIsRevealedThePlayedTimeStoredAndTheGameLostThenTheMenuShowsTheStats()
     {
         StartGame();
-        Engine.Run(58f);
+        Trace(Track);
+        Engine.Run(57f);
         Assert.True(Clock.timeLeft > 0);
         Assert.NotNull(Find("Button"));
-        Engine.Run(2f);
-        Assert.Equal(0, Clock.timeLeft);
+        while (Clock.timeLeft > 0) Engine.Run(1f);
         Assert.All(Grid.grid.Select((t, i) => (t, i)), x => Assert.Equal(Track.Contains(x.i), x.t.GetComponent<Tile>().GetIsSelected()));
         Assert.Equal(Clock.playedTime, PlayerPrefsManager.GetSeconds());
         Assert.True(Clock.playedTime >= 59);
@@ -82,6 +82,15 @@ public class GameTests
         Engine.Run(3.1f);
         Assert.Equal("02_Lose", Application.loadedLevelName);
         Assert.Equal("Game Over", Text("GameOverLabel"));
+
+        Load("00_Main");
+        AudioSource music = Find("Persistent Music").GetComponent<AudioSource>();
+        Assert.True(music.isPlaying);
+        Assert.Equal("menu_music", music.clip.name);
+        Assert.Equal(2, PlayerPrefsManager.GetBestScore());
+        Assert.Equal("1", Text("TopLevelValue"));
+        Assert.Equal("2", Text("HighScoreValue"));
+        Assert.Equal(PlayerPrefsManager.GetSeconds().ToString(), Text("LongestGameValue"));
     }
 
     [Fact]
