@@ -31,12 +31,9 @@ public class PlayerPrefsManager : MonoBehaviour {
 		return PlayerPrefs.GetInt (BEST_TARGET_KEY, 0);
 	}
 
-	// Only a higher target replaces the stored one.
 	public static void SetBestTarget(int target)
 	{
-		if (target > GetBestTarget ()) {
-			PlayerPrefs.SetInt (BEST_TARGET_KEY, target);
-		}
+		KeepHigher (BEST_TARGET_KEY, target);
 	}
 
 	public static int GetBestScore()
@@ -44,12 +41,9 @@ public class PlayerPrefsManager : MonoBehaviour {
 		return PlayerPrefs.GetInt (BEST_SCORE_KEY, 0);
 	}
 
-	// Only a higher score replaces the stored one.
 	public static void SetBestScore(int score)
 	{
-		if (score > GetBestScore ()) {
-			PlayerPrefs.SetInt (BEST_SCORE_KEY, score);
-		}
+		KeepHigher (BEST_SCORE_KEY, score);
 	}
 
 	public static int GetSeconds()
@@ -57,11 +51,16 @@ public class PlayerPrefsManager : MonoBehaviour {
 		return PlayerPrefs.GetInt (SECONDS_KEY, 0);
 	}
 
-	// Keeps the longest game played.
 	public static void SetSeconds(int seconds)
 	{
-		if (seconds > GetSeconds ()) {
-			PlayerPrefs.SetInt (SECONDS_KEY, seconds);
+		KeepHigher (SECONDS_KEY, seconds);
+	}
+
+	// The best target, best score and longest game each keep the highest value given.
+	static void KeepHigher(string key, int value)
+	{
+		if (value > PlayerPrefs.GetInt (key, 0)) {
+			PlayerPrefs.SetInt (key, value);
 		}
 	}
 
