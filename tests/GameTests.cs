@@ -74,6 +74,7 @@ public class GameTests
         Assert.True(Clock.timeLeft > 0);
         Assert.NotNull(Find("Button"));
         while (Clock.timeLeft > 0) Engine.Run(1f);
+        Assert.Equal(0, Clock.timeLeft);
         Assert.All(Grid.grid.Select((t, i) => (t, i)), x => Assert.Equal(Track.Contains(x.i), x.t.GetComponent<Tile>().GetIsSelected()));
         Assert.Equal(Clock.playedTime, PlayerPrefsManager.GetSeconds());
         Assert.True(Clock.playedTime >= 59);
