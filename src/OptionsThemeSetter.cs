@@ -9,7 +9,7 @@ public class OptionsThemeSetter : MonoBehaviour
     //sprites / images
     public Sprite[] sprites_button_secondary;
     /// <summary>
-    /// Each array is indexed by indexColor, so each needs at least one entry.
+    /// Each array is indexed by indexColor, so each needs two entries.
     /// </summary>
     public Sprite[] sprites_back;
     public Sprite[] sprites_logo;
@@ -73,8 +73,8 @@ public class OptionsThemeSetter : MonoBehaviour
     public void SetUITheme()
     {
         
-        // The index is always reset to 0 here, so only the first palette entry is ever applied.
-        indexColor = 0;
+        // Palette 0 is the night theme and 1 the day theme.
+        indexColor = PreferencesGetter.isNightThemeOn ? 0 : 1;
 
         //associate the UI elements with the sprites from the array
         icon_option.sprite = sprites_iconOption[indexColor];

@@ -11,7 +11,8 @@ public class StatsThemeSetter : MonoBehaviour
     //sprites / images
     public Sprite[] image_settings;
     /// <summary>
-    /// Each array is read at indexColor, which is 0, so each needs at least one entry.
+    /// Each array is read at indexColor, 0 for the night theme and 1 for the day theme, so each
+    /// needs two entries.
     /// </summary>
     public Sprite[] image_back;
     public Sprite[] image_logo;
@@ -36,7 +37,7 @@ public class StatsThemeSetter : MonoBehaviour
     void Start()
     {
         // Set before SetUITheme, since that method reads the index without resetting it.
-        indexColor = 0;
+        indexColor = PreferencesGetter.isNightThemeOn ? 0 : 1;
 
         SetUITheme();
 

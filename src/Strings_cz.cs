@@ -149,6 +149,6 @@ public class Strings_cz : MonoBehaviour {
 	public static string boost_name_7 = "120 sek, začít od 20";
 
 	public static string lb_boost_unavailbale = "K dispozici znovu zítra";
-	public static string bt_boost_unavailbale = "More boosts tomorrow";
+	public static string bt_boost_unavailbale = "Další pomoc zítra";
 	public static string bt_startWithBoost = "Začněte s pomocí";
 }

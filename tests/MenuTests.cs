@@ -48,6 +48,20 @@ public class MenuTests
         Assert.Equal("01_tutorial", Application.loadedLevelName);
         Load("01_Game");
         Assert.Equal("01_Game", Application.loadedLevelName);
+
+        // With the day theme, the options and stats panels take the day palette too.
+        PreferencesGetter.isNightThemeOn = false;
+        try
+        {
+            Load("00_Main");
+            Assert.Equal("sprites_logo_1", Find("OptionsLogo").GetComponent<Image>().sprite.name);
+            Assert.Equal(GameStatus.buttonTextColor[1], Find("CreditsText").GetComponent<Text>().color);
+            Assert.Equal("image_logo_1", Find("StatsLogo").GetComponent<Image>().sprite.name);
+        }
+        finally
+        {
+            PreferencesGetter.isNightThemeOn = true;
+        }
     }
 
     [Fact]
