@@ -117,18 +117,18 @@ public class Grid_tutorial_2 : MonoBehaviour {
     /// Same rule as the 2x2 stage: the target must be an unselected neighbour of the last tile.
     /// </summary>
     public bool CheckIfCanISelectCurrentFingerTile(int GridIndexLastElementSelected, int GridIndexActualFingerTile, List<int> selectedPositionList){
-       int[] vinclesMiaBLeaLeaLE = vincles[GridIndexLastElementSelected];
-       List<int> listaSelezionabiliDaVinciloMiaBLeaLE = new List<int>();
-       for(int i=0; i <vinclesMiaBLeaLeaLE.Length ; i++){
-            if( ! selectedPositionList.Contains(vinclesMiaBLeaLeaLE[i]) ){
-                listaSelezionabiliDaVinciloMiaBLeaLE.Add( vinclesMiaBLeaLeaLE[i] );
+       int[] lastTileVincles = vincles[GridIndexLastElementSelected];
+       List<int> selectableVincles = new List<int>();
+       for(int i=0; i <lastTileVincles.Length ; i++){
+            if( ! selectedPositionList.Contains(lastTileVincles[i]) ){
+                selectableVincles.Add( lastTileVincles[i] );
             }
        }
        
-       if( listaSelezionabiliDaVinciloMiaBLeaLE.Count == 0 ){
+       if( selectableVincles.Count == 0 ){
             return false;
        }else{
-            if( listaSelezionabiliDaVinciloMiaBLeaLE.Contains(GridIndexActualFingerTile) ){
+            if( selectableVincles.Contains(GridIndexActualFingerTile) ){
                 return true;
             }else{
                 return false;
@@ -222,14 +222,14 @@ public class Grid_tutorial_2 : MonoBehaviour {
             ris = true;
         }else{
             if(! selection.Contains(gridPos)){
-                int[] vinclesMiaBLeaLeaLE = Grid_tutorial_2.vincles[selection[selection.Count-1]];
-                List<int> listaSelezionabiliDaVinciloMiaBLeaLE = new List<int>();
-                foreach(int v_tile in vinclesMiaBLeaLeaLE){
+                int[] lastTileVincles = Grid_tutorial_2.vincles[selection[selection.Count-1]];
+                List<int> selectableVincles = new List<int>();
+                foreach(int v_tile in lastTileVincles){
                     if(  ! selection.Contains(v_tile) ){
-                        listaSelezionabiliDaVinciloMiaBLeaLE.Add(v_tile);
+                        selectableVincles.Add(v_tile);
                     }
                 }
-                if( listaSelezionabiliDaVinciloMiaBLeaLE.Contains(gridPos) ){
+                if( selectableVincles.Contains(gridPos) ){
                     selection.Add(gridPos);
                     ris = true;
                 } 
