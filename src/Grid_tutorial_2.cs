@@ -320,28 +320,28 @@ public class Grid_tutorial_2 : MonoBehaviour {
             // controlla le diagonali
             case (-3):
                 print(" This diagonal 1");
-                float X_pOS_1 = grid[indexStart].transform.position.x + 80;
-                float Y_ros_1 = grid[indexStart].transform.position.y - 80;
-                GameObject conness5 = Instantiate(connectionPref3, new Vector3(X_pOS_1, Y_ros_1, grid[indexEnd].transform.position.z), Quaternion.identity);
+                float X_POS_1 = grid[indexStart].transform.position.x + 80;
+                float Y_POS_1 = grid[indexStart].transform.position.y - 80;
+                GameObject conness5 = Instantiate(connectionPref3, new Vector3(X_POS_1, Y_POS_1, grid[indexEnd].transform.position.z), Quaternion.identity);
                 connectionsList.Add(conness5);
             break;
             case (3):
                 print(" This diagonal 2");
-                float X_pOS_2 = grid[indexEnd].transform.position.x + 80;
-                float Y_ros_2 = grid[indexEnd].transform.position.y - 80;
-                GameObject conness6 = Instantiate(connectionPref3, new Vector3(X_pOS_2, Y_ros_2, grid[indexEnd].transform.position.z), Quaternion.identity);
+                float X_POS_2 = grid[indexEnd].transform.position.x + 80;
+                float Y_POS_2 = grid[indexEnd].transform.position.y - 80;
+                GameObject conness6 = Instantiate(connectionPref3, new Vector3(X_POS_2, Y_POS_2, grid[indexEnd].transform.position.z), Quaternion.identity);
                 connectionsList.Add(conness6);
             break;
             case (-5):
-                float X_pOS_3 = grid[indexEnd].transform.position.x + 80;
-                float Y_ros_3 = grid[indexEnd].transform.position.y + 80;
-                GameObject conness7 = Instantiate(connectionPref2, new Vector3(X_pOS_3, Y_ros_3, grid[indexEnd].transform.position.z), Quaternion.identity);
+                float X_POS_3 = grid[indexEnd].transform.position.x + 80;
+                float Y_POS_3 = grid[indexEnd].transform.position.y + 80;
+                GameObject conness7 = Instantiate(connectionPref2, new Vector3(X_POS_3, Y_POS_3, grid[indexEnd].transform.position.z), Quaternion.identity);
                 connectionsList.Add(conness7);
             break;
             case (5):
-                float X_pOS_4 = grid[indexEnd].transform.position.x - 80;
-                float Y_ros_4 = grid[indexEnd].transform.position.y - 80;
-                GameObject conness8 = Instantiate(connectionPref2, new Vector3(X_pOS_4, Y_ros_4, grid[indexEnd].transform.position.z), Quaternion.identity);
+                float X_POS_4 = grid[indexEnd].transform.position.x - 80;
+                float Y_POS_4 = grid[indexEnd].transform.position.y - 80;
+                GameObject conness8 = Instantiate(connectionPref2, new Vector3(X_POS_4, Y_POS_4, grid[indexEnd].transform.position.z), Quaternion.identity);
                 connectionsList.Add(conness8);
             break;
         }
