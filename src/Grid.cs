@@ -947,8 +947,8 @@ public class Grid : MonoBehaviour
 
 		if (listDots.Count > 0)
 		{
-			int reforce = listDots[Random.Range(0, listDots.Count)];
-			TRACK_POSITION.Add(reforce);
+			int nextPos = listDots[Random.Range(0, listDots.Count)];
+			TRACK_POSITION.Add(nextPos);
 		}
 		else
 		{

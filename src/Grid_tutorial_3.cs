@@ -68,19 +68,19 @@ public class Grid_tutorial_3 : MonoBehaviour
 
     void Start()
     {
-        int hexColorIndex = 0;
+        int colorIndex = 0;
 
         if (PreferencesGetter.isNightThemeOn)
             {
-                hexColorIndex = 0;
+                colorIndex = 0;
 
             } else
             {
-                hexColorIndex = 1; 
+                colorIndex = 1; 
             }
 
         //Text on board color change
-        t.color = GameStatus.defaultColor[hexColorIndex];
+        t.color = GameStatus.defaultColor[colorIndex];
 
         //Tutorial note settings
         t.text = StringsHandler.tutorial_06_message1_list[LanguagesDetector.languageToUse];
