@@ -200,13 +200,7 @@ public class Countdown : MonoBehaviour {
                 GameObject.Find("Grid").GetComponent<Grid>().DestroyAllBonus();
 
 
-                int level = GameStatus.target;
-                // Level is capped at 100.
-                if (level > 100) level = 100;
-                
-                GameObject persistentMusic;
-                persistentMusic = GameObject.Find("Persistent Music");
-                persistentMusic.GetComponent<MusicManager>().StopMusic();
+                GameObject.Find("Persistent Music").GetComponent<MusicManager>().StopMusic();
 
                 if (PreferencesGetter.isSoundsOn)
                 {
@@ -223,8 +217,7 @@ public class Countdown : MonoBehaviour {
                 var trackList = Grid.GetComponent<Grid>().GetTrack();
 
 
-                int sec = playedTime;
-                PlayerPrefsManager.SetSeconds(sec);
+                PlayerPrefsManager.SetSeconds(playedTime);
                 
                 // Tiles on the current track stay selected, all others fade, and each sprite is
                 // refreshed to match.

@@ -78,8 +78,7 @@ public class Countdown_tutorial : MonoBehaviour
             var trackList = Grid.GetComponent<Grid_tutorial_3>().GetTrack();
 
             // Saves seconds since the scene loaded, which includes paused time.
-            int sec = (int)Time.timeSinceLevelLoad;
-            PlayerPrefsManager.SetSeconds(sec);
+            PlayerPrefsManager.SetSeconds((int)Time.timeSinceLevelLoad);
             
             for (int i = 0; i < gridList.Count; i++)
             {
