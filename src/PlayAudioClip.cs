@@ -3,10 +3,6 @@ using UnityEngine;
 public class PlayAudioClip : MonoBehaviour
 {
 
-    public PlayAudioClip()
-    {
-	}
-
 	/// <summary>
 	/// Plays a clip from a throwaway object at pos and destroys that object after clip.length
 	/// seconds; a null clip throws when reading its length.

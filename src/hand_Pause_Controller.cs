@@ -7,10 +7,6 @@ using UnityEngine;
 public class hand_Pause_Controller : MonoBehaviour {
     //USED TO SET PAUSE ON HAND (stop displayig) UNTIL TUTORIAL MANAGER RUN THE METHOD WHICH REMOVE PAUSE
 
-    public hand_Pause_Controller()
-    {
-	}
-
 	public void SetPause()
     {
         GameStatus.isAnimationHand = true;
